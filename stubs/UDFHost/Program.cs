@@ -43,7 +43,7 @@ namespace NexusDB.UDFHost {
 				definitions[def.GetFunctionName()] = def;
 				Console.WriteLine("{0} {1} {2} {3}", def.GetFunctionName(), def.GetArgCount(), def.GetReturnType(), def.GetImplementationDetail());
 			}
-			Dictionary<string, InxUDFFunctionDef> instances = new Dictionary<string, InxUDFFunctionDef>(StringComparer.OrdinalIgnoreCase);
+			Dictionary<InxUDFFunctionDef, InxUDFFunctionDef> instances = new Dictionary<InxUDFFunctionDef, InxUDFFunctionDef>();
 			InxSqlContext context = new nxSqlContext();
 			string line;
 			while ((line = Console.ReadLine()) != null) {
@@ -61,10 +61,10 @@ namespace NexusDB.UDFHost {
 					continue;
 				}
 				InxUDFFunctionDef function;
-				if (!instances.TryGetValue(words[0], out function)) {
+				if (!instances.TryGetValue(def, out function)) {
 					Type type = loader.GetType().Assembly.GetType(def.GetImplementationDetail(), true);
 					function = (InxUDFFunctionDef)Activator.CreateInstance(type);
-					instances[words[0]] = function;
+					instances[def] = function;
 				}
 				Console.WriteLine(function.GetValue(new nxVariantList(words[1..]), context));
 			}
